@@ -1,0 +1,1 @@
+<%@ WebHandler Language="C#" CodeBehind="GetUrlList1.ashx.cs" Class="Daohan.GetUrlList1" %>

@@ -27,6 +27,11 @@ namespace Daohan
             {
                 urls = System.Configuration.ConfigurationManager.AppSettings["mhyurl"].Split(',');
             }
+            else
+            {
+                context.Response.StatusCode = 400;
+                return;
+            }
 
             // Joining with "," plus quotes and wrapping in ["..."] makes each entry a JSON string.
             // For example, a setting of "a.com,b.com" gives ["a.com","b.com"].

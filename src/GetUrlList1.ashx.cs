@@ -17,15 +17,15 @@ namespace Daohan
             // comma-separated string, split into a single entry per address.
             if (param == "1")
             {
-                urls = System.Configuration.ConfigurationManager.AppSettings["hyurl"].Split(',');
+                urls = ConfigurationManager.AppSettings["hyurl"].Split(',');
             }
             else if (param == "2")
             {
-                urls = System.Configuration.ConfigurationManager.AppSettings["dlurl"].Split(',');
+                urls = ConfigurationManager.AppSettings["dlurl"].Split(',');
             }
             else if(param =="4")
             {
-                urls = System.Configuration.ConfigurationManager.AppSettings["mhyurl"].Split(',');
+                urls = ConfigurationManager.AppSettings["mhyurl"].Split(',');
             }
             else
             {
